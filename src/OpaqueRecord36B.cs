@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+
+/// <summary>
+/// Native layout of 36 bytes, held opaque.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 36)]
+[MiscellaneousBits(65)]
+[NativeCppClass]
+[DebugInfoInPDB]
+internal struct OpaqueRecord36B
+{
+	private int _Foff;
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+
+/// <summary>
+/// Native layout of 40 bytes, held opaque.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 40)]
+[UnsafeValueType]
+[NativeCppClass]
+[MiscellaneousBits(64)]
+[DebugInfoInPDB]
+internal struct temp_fn_t
+{
+	private long thisfunction;
+}

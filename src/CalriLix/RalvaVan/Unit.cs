@@ -159,6 +159,23 @@ namespace CalriLix.RalvaVan
 			return download3(new_version, boot_update, code_update, 1);
 		}
 
+		/// <summary>
+		/// A check of 0 writes a version that is not compatible with the running one all the same.
+		/// </summary>
+		public unsafe Job download3(Version new_version, int boot_update, int code_update, int check)
+		{
+			bool res;
+			if (_base != null)
+			{
+				res = Module1.update_base_download(_base, new_version.get_version(), boot_update, code_update, check);
+			}
+			else
+			{
+				res = false;
+			}
+			return new Job(res);
+		}
+
 		protected internal unsafe Unit(update.base_t* u, update.manager_t* m, firmware.version_t* v, MemoryHandle* c, firmware.version_t* cv)
 		{
 			_base = u;

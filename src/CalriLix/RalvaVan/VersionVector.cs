@@ -27,9 +27,7 @@ namespace CalriLix.RalvaVan
 
 		public Version at(int index)
 		{
-			// Index equal to length passes this check and then fails on the array access with the
-			// runtime's own exception.
-			if (index < 0 || index > versions.Length)
+			if (index < 0 || index >= versions.Length)
 			{
 				throw new IndexOutOfRangeException();
 			}

@@ -75,7 +75,7 @@ namespace CalriLix.RalvaVan
 				uint res;
 				if (_base != null)
 				{
-					res = (uint)Module1.update_base_get_vcxo_center(_base);
+					res = Module1.update_base_get_vcxo_center(_base);
 				}
 				else
 				{
@@ -100,7 +100,7 @@ namespace CalriLix.RalvaVan
 				uint res;
 				if (_base != null)
 				{
-					res = (uint)Module1.update_base_get_allowed_channels(_base);
+					res = Module1.update_base_get_allowed_channels(_base);
 				}
 				else
 				{
@@ -124,7 +124,7 @@ namespace CalriLix.RalvaVan
 				uint res;
 				if (_base != null)
 				{
-					res = (uint)Module1.update_base_get_ssi_format(_base);
+					res = Module1.update_base_get_ssi_format(_base);
 				}
 				else
 				{

@@ -21,7 +21,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_boot_checksum(version);
+					checksum = Module1.firmware_version_get_boot_checksum(version);
 				}
 				else
 				{
@@ -40,7 +40,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_code_checksum(version);
+					checksum = Module1.firmware_version_get_code_checksum(version);
 				}
 				else
 				{
@@ -57,7 +57,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_code2_checksum(version);
+					checksum = Module1.firmware_version_get_code2_checksum(version);
 				}
 				else
 				{
@@ -74,7 +74,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_config_checksum(version);
+					checksum = Module1.firmware_version_get_config_checksum(version);
 				}
 				else
 				{
@@ -91,7 +91,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_fpga_checksum(version);
+					checksum = Module1.firmware_version_get_fpga_checksum(version);
 				}
 				else
 				{
@@ -108,7 +108,7 @@ namespace CalriLix.RalvaVan
 				uint checksum;
 				if (version != null)
 				{
-					checksum = (uint)Module1.firmware_version_get_fpga2_checksum(version);
+					checksum = Module1.firmware_version_get_fpga2_checksum(version);
 				}
 				else
 				{
